@@ -77,4 +77,12 @@ namespace wyDay.TurboActivate
     /// <param name="sender">The source of the event.</param>
     /// <param name="e">A StatusArgs that contains event data.</param>
     public delegate void TrialCallbackHandler(object sender, StatusArgs e);
+
+    /// <summary>
+    /// The event data of a trial callback: the trial status it reports.
+    /// </summary>
+    public class StatusArgs : EventArgs
+    {
+        public TA_TrialStatus Status;
+    }
 }
